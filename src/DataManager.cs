@@ -1,16 +1,17 @@
 using System.Windows.Forms;
 using System.Data;
+using System.Data.OleDb;
 
 namespace 密码管理器
 {
     public class DataManager
     {
-        public static string desStr = "";
+        public static string desStr = "mimaguan";
         public static string user = "";
         public static string pass = "";
-        public static void ShowUserData(string sql, DataGridView dataview)
+        public static void ShowUserData(string sql, DataGridView dataview, params OleDbParameter[] parameters)
         {
-            dataview.DataSource = BuildTable(AccessUnit.ExecuteSqlDataTable(sql));
+            dataview.DataSource = BuildTable(AccessUnit.ExecuteSqlDataTable(sql, parameters));
         }
         private static DataTable BuildTable(DataTable data)
         {
