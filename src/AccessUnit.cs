@@ -101,6 +101,7 @@ namespace 密码管理器
                 System.Data.OleDb.OleDbDataAdapter adp = new System.Data.OleDb.OleDbDataAdapter(sql, conn);
                 dt = new System.Data.DataTable();
                 adp.Fill(dt);
+                conn.Close();
                 return dt;
             }
             catch
@@ -128,6 +129,7 @@ namespace 密码管理器
                 adp.SelectCommand.Parameters.AddRange(parameters);
                 dt = new System.Data.DataTable();
                 adp.Fill(dt);
+                conn.Close();
                 return dt;
             }
             catch

@@ -55,12 +55,12 @@ namespace System.Data.OleDb
 
         public int ExecuteNonQuery()
         {
-            return ToSqlite().ExecuteNonQuery();
+            using (SqliteCommand cmd = ToSqlite()) return cmd.ExecuteNonQuery();
         }
 
         public object ExecuteScalar()
         {
-            return ToSqlite().ExecuteScalar();
+            using (SqliteCommand cmd = ToSqlite()) return cmd.ExecuteScalar();
         }
 
         internal SqliteCommand ToSqlite()
@@ -83,7 +83,7 @@ namespace System.Data.OleDb
 
         public int Fill(DataTable dataTable)
         {
-            return new SqliteDataAdapter(SelectCommand.ToSqlite()).Fill(dataTable);
+            using (SqliteCommand cmd = SelectCommand.ToSqlite()) return new SqliteDataAdapter(cmd).Fill(dataTable);
         }
     }
 }

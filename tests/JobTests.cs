@@ -104,10 +104,19 @@ namespace 密码管理器.Tests
             return AccessUnit.ExecuteSqlDataTable("select * from password_tb").Rows.Cast<DataRow>().ToArray();
         }
 
+        // AccessUnit 最后打开的连接已关上，库文件不再被占用
+        static bool ConnectionClosed()
+        {
+            object conn = typeof(AccessUnit).GetField("conn", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            object sqlite = conn.GetType().GetField("sqlite", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(conn);
+            return ((System.Data.Common.DbConnection)sqlite).State == ConnectionState.Closed;
+        }
+
         [Fact]
         public void LogIn_AcceptsSeededUser_RefusesWrongPassword()
         {
             Assert.Equal(DialogResult.OK, LogIn("admin", "123456"));
+            Assert.True(ConnectionClosed());
             Assert.NotEqual(DialogResult.OK, LogIn("admin", "12345"));
         }
 
@@ -121,6 +130,8 @@ namespace 密码管理器.Tests
                 Assert.Equal(seeded, tree.Nodes.Cast<System.Windows.Forms.TreeNode>().Select(n => n.Text));
                 Assert.Equal(new[] { "1", "2", "3", "4" }, tree.Nodes.Cast<System.Windows.Forms.TreeNode>().Select(n => n.Name));
                 Assert.Equal(seeded, AddMenu(frm).DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
+                AccessUnit.ReadToAddress();
+                Assert.True(ConnectionClosed());
             }
         }
 
