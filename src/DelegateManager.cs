@@ -7,13 +7,13 @@ namespace 密码管理器
         #region 单例模式
 
         private static DelegateManager delegateManager = null;
-        public delegate void ScricpMenuClick(object sender, EventArgs e);
-        private ScricpMenuClick scricpMenuClickDelegate = null;
+        public delegate void ScriptMenuClick(object sender, EventArgs e);
+        private ScriptMenuClick scriptMenuClickDelegate = null;
 
-        public ScricpMenuClick getScricpMenuClickDelegate
+        public ScriptMenuClick ScriptMenuClickDelegate
         {
-            get { return scricpMenuClickDelegate; }
-            set { scricpMenuClickDelegate = value; }
+            get { return scriptMenuClickDelegate; }
+            set { scriptMenuClickDelegate = value; }
         }
 
         private DelegateManager()

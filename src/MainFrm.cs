@@ -14,12 +14,12 @@ namespace 密码管理器
         private void MainFrm_Load(object sender, EventArgs e)
         {
             //菜单项共用的单击处理，须在绑定菜单之前设置
-            DelegateManager.getInstance().getScricpMenuClickDelegate = ScricpMenu_Click;
+            DelegateManager.getInstance().ScriptMenuClickDelegate = ScriptMenu_Click;
             Tree tree = new Tree();
             foreach (Address address in AccessUnit.ReadToAddress())
                 tree.AddRoot(new TreeNode(address.Id, address.Name));
             tree.BindToTree(treeView1);
-            tree.BindToScricpMenu(新增密码ToolStripMenuItem);
+            tree.BindToScriptMenu(新增密码ToolStripMenuItem);
             ShowAll();
         }
 
@@ -37,7 +37,7 @@ namespace 密码管理器
         }
 
         //新增密码：菜单项的 Name 是类别id，Text 是类别名
-        private void ScricpMenu_Click(object sender, EventArgs e)
+        private void ScriptMenu_Click(object sender, EventArgs e)
         {
             ToolStripMenuItem item = (ToolStripMenuItem)sender;
             AddUserFrm frm = new AddUserFrm();

@@ -61,7 +61,7 @@ namespace 密码管理器
         /// 绑定到录入插入菜单的脚本菜单选项上
         /// </summary>
         /// <param name="toolStripmenuItem"></param>
-        public void BindToScricpMenu(ToolStripMenuItem toolStripmenuItem) 
+        public void BindToScriptMenu(ToolStripMenuItem toolStripmenuItem) 
         {
             // Cleared first, unlike BindToTree, so rebinding replaces the menu instead of
             // appending to it.
@@ -73,10 +73,10 @@ namespace 密码管理器
                 // Every entry, root or child, shares one handler. The sender's Name holds the Id
                 // and is the only thing that tells entries apart. Entries that have children still
                 // get the handler, so they fire Click as well as open their submenu.
-                tmptoolStripmenuItem.Click += DelegateManager.getInstance().getScricpMenuClickDelegate.Invoke;
+                tmptoolStripmenuItem.Click += DelegateManager.getInstance().ScriptMenuClickDelegate.Invoke;
                 toolStripmenuItem.DropDownItems.Add(tmptoolStripmenuItem);
 
-                this.BindChildToScricpMenu(tmptoolStripmenuItem, item);
+                this.BindChildToScriptMenu(tmptoolStripmenuItem, item);
             }
         }
 
@@ -102,17 +102,17 @@ namespace 密码管理器
         /// </summary>
         /// <param name="toolStripmenuItem"></param>
         /// <param name="pNode"></param>
-        private void BindChildToScricpMenu(ToolStripMenuItem toolStripmenuItem, TreeNode pNode) 
+        private void BindChildToScriptMenu(ToolStripMenuItem toolStripmenuItem, TreeNode pNode) 
         {
             foreach (var item in pNode.ChildNodeList)
             {
                 ToolStripMenuItem tmptoolStripmenuItem = new ToolStripMenuItem(item.AddressName);
                 tmptoolStripmenuItem.Name = item.Id;
                 // Same shared handler as the roots, so the menu behaves alike at every level.
-                tmptoolStripmenuItem.Click += DelegateManager.getInstance().getScricpMenuClickDelegate.Invoke;
+                tmptoolStripmenuItem.Click += DelegateManager.getInstance().ScriptMenuClickDelegate.Invoke;
                 toolStripmenuItem.DropDownItems.Add(tmptoolStripmenuItem);
 
-                this.BindChildToScricpMenu(tmptoolStripmenuItem, item);
+                this.BindChildToScriptMenu(tmptoolStripmenuItem, item);
             }
         }
     }
