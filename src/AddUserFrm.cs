@@ -7,9 +7,9 @@ namespace 密码管理器
     public partial class AddUserFrm : Form
     {
         string selfID = "0";
-        public string id;
+        public string addressNameID;
         public string addressName;
-        public DataGridViewRow rows = null;
+        public DataGridViewRow row = null;
 
         public AddUserFrm()
         {
@@ -18,20 +18,20 @@ namespace 密码管理器
 
         private void AddUserFrm_Load(object sender, EventArgs e)
         {
-            if (rows != null)
+            if (row != null)
             {
-                selfID = rows.Cells["id"].Value.ToString();
-                id = rows.Cells["addressNameID"].Value.ToString();
-                addressName = rows.Cells["address"].Value.ToString();
-                text_user.Text = rows.Cells["user"].Value.ToString();
-                text_pass.Text = rows.Cells["pass"].Value.ToString();
-                text_pass2.Text = rows.Cells["pass"].Value.ToString();
-                text_mail.Text = rows.Cells["mail"].Value.ToString();
-                text_phone.Text = rows.Cells["phone"].Value.ToString();
-                text_question.Text = rows.Cells["question"].Value.ToString();
-                text_answer.Text = rows.Cells["answer"].Value.ToString();
-                dateTimePicker1.Value = DateTime.Parse(rows.Cells["regdate"].Value.ToString().Replace("//", "-"));
-                text_beizhu.Text = rows.Cells["beizhu"].Value.ToString();
+                selfID = row.Cells["id"].Value.ToString();
+                addressNameID = row.Cells["addressNameID"].Value.ToString();
+                addressName = row.Cells["address"].Value.ToString();
+                text_user.Text = row.Cells["user"].Value.ToString();
+                text_pass.Text = row.Cells["pass"].Value.ToString();
+                text_pass2.Text = row.Cells["pass"].Value.ToString();
+                text_mail.Text = row.Cells["mail"].Value.ToString();
+                text_phone.Text = row.Cells["phone"].Value.ToString();
+                text_question.Text = row.Cells["question"].Value.ToString();
+                text_answer.Text = row.Cells["answer"].Value.ToString();
+                dateTimePicker1.Value = DateTime.Parse(row.Cells["regdate"].Value.ToString().Replace("//", "-"));
+                text_beizhu.Text = row.Cells["beizhu"].Value.ToString();
             }
             text_address.Text = addressName;
         }
@@ -50,11 +50,11 @@ namespace 密码管理器
                 MessageBox.Show("密码输入不同！");
                 return;
             }
-            if (rows == null)
+            if (row == null)
             {
                 text = "insert into password_tb(addressNameID,address,[user],pass,mail,question,answer,regDate,phone,beizhu) values(?,?,?,?,?,?,?,?,?,?)";
                 if (AccessUnit.ExecuteSql(text,
-                    new OleDbParameter("@addressNameID", id ?? ""),
+                    new OleDbParameter("@addressNameID", addressNameID ?? ""),
                     new OleDbParameter("@address", DES.DesJiaMi(text_address.Text.Trim(), DataManager.desStr)),
                     new OleDbParameter("@user", DES.DesJiaMi(text_user.Text.Trim(), DataManager.desStr)),
                     new OleDbParameter("@pass", DES.DesJiaMi(text_pass.Text.Trim(), DataManager.desStr)),
@@ -72,7 +72,7 @@ namespace 密码管理器
             }
             text = "update password_tb set addressNameID=?,address=?,[user]=?,pass=?,mail=?,question=?,answer=?,regDate=?,phone=?,beizhu=? where id=?";
             if (AccessUnit.ExecuteSql(text,
-                new OleDbParameter("@addressNameID", id ?? ""),
+                new OleDbParameter("@addressNameID", addressNameID ?? ""),
                 new OleDbParameter("@address", DES.DesJiaMi(text_address.Text.Trim(), DataManager.desStr)),
                 new OleDbParameter("@user", DES.DesJiaMi(text_user.Text.Trim(), DataManager.desStr)),
                 new OleDbParameter("@pass", DES.DesJiaMi(text_pass.Text.Trim(), DataManager.desStr)),

@@ -41,7 +41,7 @@ namespace 密码管理器
         {
             ToolStripMenuItem item = (ToolStripMenuItem)sender;
             AddUserFrm frm = new AddUserFrm();
-            frm.id = item.Name;
+            frm.addressNameID = item.Name;
             frm.addressName = item.Text;
             frm.ShowDialog();
             ShowAll();
@@ -53,7 +53,7 @@ namespace 密码管理器
             if (e.RowIndex < 0)
                 return;
             AddUserFrm frm = new AddUserFrm();
-            frm.rows = dataGridView1.Rows[e.RowIndex];
+            frm.row = dataGridView1.Rows[e.RowIndex];
             frm.ShowDialog();
             ShowAll();
         }
