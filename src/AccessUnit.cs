@@ -146,14 +146,14 @@ namespace 密码管理器
             //获取类别信息
             try
             {
-                System.Data.DataTable dataap = ExecuteSqlDataTable("select * from addressName_tb");
+                System.Data.DataTable dataTable = ExecuteSqlDataTable("select * from addressName_tb");
                 list = new List<Address>();
                 Address address = null;
-                for (int i = 0; i < dataap.Rows.Count; i++)
+                for (int i = 0; i < dataTable.Rows.Count; i++)
                 {
                     address = new Address();
-                    address.Name = dataap.Rows[i]["addressName"].ToString();
-                    address.Id = dataap.Rows[i]["nameID"].ToString();
+                    address.Name = dataTable.Rows[i]["addressName"].ToString();
+                    address.Id = dataTable.Rows[i]["nameID"].ToString();
                     list.Add(address);
                 }
                 return list;
